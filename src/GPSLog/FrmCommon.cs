@@ -8,6 +8,11 @@ namespace GPSLog
 {
     public partial class FrmCommon : System.Windows.Forms.Form
     {
+        public FrmCommon()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// create all control of one alarm setting and add to panel
         /// </summary>
@@ -805,6 +810,71 @@ namespace GPSLog
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// add one row of an alarm to the alarm panel
+        /// </summary>
+        private void addEventToPanel(UInt16 eep2id, String label, Boolean bolsms, ref CheckBox chk, Boolean bolSMSCheckDisable, Boolean bolsmstext, ref TextBox txt, Boolean bolgprs, ref CheckBox chkGPRS, Boolean bolphoto, ref CheckBox chkPhoto, Boolean bolbuzzer, ref CheckBox chkBuzzer, Boolean bolcall, ref CheckBox chkCall)
+        {
+            NumericUpDown num = null;
+            addEventRow(pnlAlarm, eep2id, label, bolsms, ref chk, bolSMSCheckDisable, bolsmstext, ref txt, bolgprs, ref chkGPRS, bolphoto, ref chkPhoto, bolbuzzer, ref chkBuzzer, false, ref num, bolcall, ref chkCall, 0, null);
+        }
+
+        /// <summary>
+        /// add one row of an alarm with a threshold (0 to max, in unit) to the alarm panel
+        /// </summary>
+        private void addEventToPanel(UInt16 eep2id, String label, Boolean bolsms, ref CheckBox chk, Boolean bolSMSCheckDisable, Boolean bolsmstext, ref TextBox txt, Boolean bolgprs, ref CheckBox chkGPRS, Boolean bolphoto, ref CheckBox chkPhoto, Boolean bolbuzzer, ref CheckBox chkBuzzer, Boolean bolnum, ref NumericUpDown num, Boolean bolcall, ref CheckBox chkCall, Decimal max, String unit)
+        {
+            addEventRow(pnlAlarm, eep2id, label, bolsms, ref chk, bolSMSCheckDisable, bolsmstext, ref txt, bolgprs, ref chkGPRS, bolphoto, ref chkPhoto, bolbuzzer, ref chkBuzzer, bolnum, ref num, bolcall, ref chkCall, max, unit);
+        }
+
+        /// <summary>
+        /// add one row of a call event (enable box and call box only) to the alarm panel
+        /// </summary>
+        private void addEventToPanel(UInt16 eep2id, String label, Boolean bolsms, ref CheckBox chk, Boolean bolSMSCheckDisable, Boolean bolcall, ref CheckBox chkCall)
+        {
+            TextBox txt = null;
+            CheckBox none = null;
+            NumericUpDown num = null;
+            addEventRow(pnlAlarm, eep2id, label, bolsms, ref chk, bolSMSCheckDisable, false, ref txt, false, ref none, false, ref none, false, ref none, false, ref num, bolcall, ref chkCall, 0, null);
+        }
+
+        /// <summary>
+        /// add one row of a TC68 alarm (no photo, no threshold) to the TC68 panel
+        /// </summary>
+        private void addEventToTC68Panel(UInt16 eep2id, String label, Boolean bolsms, ref CheckBox chk, Boolean bolSMSCheckDisable, Boolean bolsmstext, ref TextBox txt, Boolean bolgprs, ref CheckBox chkGPRS, Boolean bolbuzzer, ref CheckBox chkBuzzer, Boolean bolcall, ref CheckBox chkCall)
+        {
+            CheckBox none = null;
+            NumericUpDown num = null;
+            addEventRow(pnlTC68, eep2id, label, bolsms, ref chk, bolSMSCheckDisable, bolsmstext, ref txt, bolgprs, ref chkGPRS, false, ref none, bolbuzzer, ref chkBuzzer, false, ref num, bolcall, ref chkCall, 0, null);
+        }
+
+        /// <summary>
+        /// the body of the row builders: one row tagged with eep2id, the event's name first, then
+        /// each control whose flag is true; the field of an option not offered is set to null
+        /// </summary>
+        private void addEventRow(Control panel, UInt16 eep2id, String label, Boolean bolsms, ref CheckBox chk, Boolean bolSMSCheckDisable, Boolean bolsmstext, ref TextBox txt, Boolean bolgprs, ref CheckBox chkGPRS, Boolean bolphoto, ref CheckBox chkPhoto, Boolean bolbuzzer, ref CheckBox chkBuzzer, Boolean bolnum, ref NumericUpDown num, Boolean bolcall, ref CheckBox chkCall, Decimal max, String unit)
+        {
+            FlowLayoutPanel row = new FlowLayoutPanel { Tag = eep2id, AutoSize = true, WrapContents = false };
+            row.Controls.Add(new Label { Text = label, Width = 260 });
+            chk = addOption(row, bolsms, new CheckBox { Text = WinFormResource.SMS, AutoSize = true, Enabled = !bolSMSCheckDisable });
+            txt = addOption(row, bolsmstext, new TextBox { Width = 200 });
+            chkGPRS = addOption(row, bolgprs, new CheckBox { Text = WinFormResource.GPRS, AutoSize = true });
+            chkPhoto = addOption(row, bolphoto, new CheckBox { Text = WinFormResource.Photo, AutoSize = true });
+            chkBuzzer = addOption(row, bolbuzzer, new CheckBox { Text = WinFormResource.Buzzer, AutoSize = true });
+            num = addOption(row, bolnum, new NumericUpDown { Maximum = max, Width = 100 });
+            addOption(row, bolnum, new Label { Text = unit, AutoSize = true });
+            chkCall = addOption(row, bolcall, new CheckBox { Text = WinFormResource.Call, AutoSize = true });
+            panel.Controls.Add(row);
+        }
+
+        private static T addOption<T>(Control row, Boolean bol, T control) where T : Control
+        {
+            if (!bol)
+                return null;
+            row.Controls.Add(control);
+            return control;
         }
     }
 }
