@@ -54,8 +54,9 @@ namespace GPSLog
                     {
                         //SOS
                         case EnumOffset.EEP2_SYSTEM_EVENT_IN1_H:
-                            // For SOS, only the SMS text is filled in after the row is built.
                             addEventToPanel(eep2id, AlarmResource.SOSButton_Pressed_Input1_Active, bolsms, ref _chkSOSAlarm, bolSMSCheckDisable, bolsms, ref _txtSOSAlarm, bolgprs, ref _chkGPRSSOSAlarm, bolphoto, ref _chkPhotoSOSAlarm, bolbuzzer, ref _chkBuzzerSOSAlarm, bolcall, ref _chkSOSAlarmCall);
+                            if (_txtSOSAlarm != null)
+                                _txtSOSAlarm.MaxLength = maxLength;
                             // Text is written only when SMS is offered. This relies on the SMS
                             // text box existing whenever bolsms is true.
                             if (bolsms)
