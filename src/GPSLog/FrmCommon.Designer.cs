@@ -60,6 +60,7 @@ namespace GPSLog
             this.Controls.Add(this.pnlTC68);
             this.Name = "FrmCommon";
             this.Text = GPSLog.Resources.WinFormResource.FrmCommonTitle;
+            this.Load += new System.EventHandler(this.FrmCommon_Load);
             this.ResumeLayout(false);
         }
 

@@ -14,6 +14,20 @@ namespace GPSLog
         }
 
         /// <summary>
+        /// read the tracker's stored thresholds, then ask the tracker for its alarm events
+        /// </summary>
+        private void FrmCommon_Load(object sender, EventArgs e)
+        {
+            m_intDistanceInterval = (UInt32)Program.g_tracker.Read(EnumOffset.EEP2_DISTANCE_REPORT);
+            m_shtHeadingChange = (UInt16)Program.g_tracker.Read(EnumOffset.EEP2_DIRECTION_REPORT);
+            m_shtMaxSpeed = (UInt16)Program.g_tracker.Read(EnumOffset.EEP2_OVER_SPEED);
+            m_fltLowExtPower = (Single)Program.g_tracker.Read(EnumOffset.EEP2_EXT_DC_LOW_WARNING);
+            m_shtHeartbeatInterval = (UInt16)Program.g_tracker.Read(EnumOffset.EEP2_HEART_BEAT_INTERVAL);
+            m_bytTowSeconds = (Byte)Program.g_tracker.Read(EnumOffset.EEP2_VIBRATE_SENSITIVITY_TOW_SEC);
+            Program.g_tracker.ReadEvents(new SerialPort.DeleDymanicAddEvent(dymanicAddEvent));
+        }
+
+        /// <summary>
         /// create all control of one alarm setting and add to panel
         /// </summary>
         /// <param name="eep2id">offset of alarm config in FMID</param>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CommonUtility;
+using GPSLog.SerialPort;
 
 namespace GPSLog
 {
@@ -12,14 +13,20 @@ namespace GPSLog
         public static EnumDeviceTypeForMM g_devicetype;
 
         /// <summary>
-        /// args[0]: the tracker's model, a name of EnumDeviceTypeForMM
+        /// the connected tracker
+        /// </summary>
+        public static Tracker g_tracker;
+
+        /// <summary>
+        /// args[0]: the tracker's model, a name of EnumDeviceTypeForMM; args[1]: the tracker (the
+        /// stand-in's file)
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
             g_devicetype = (EnumDeviceTypeForMM)Enum.Parse(typeof(EnumDeviceTypeForMM), args[0]);
+            g_tracker = new Tracker(args[1]);
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FrmCommon());
         }
     }
