@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CommonUtility;
 using GPSLog.Resources;
@@ -34,6 +36,59 @@ namespace GPSLog.Tests
             foreach (EnumOffset id in ids)
                 form.dymanicAddEvent((UInt16)id, true, "hdr", false, true, true, true, true, 70);
             return form;
+        }
+
+        [Fact]
+        public void StartShowsTheTrackersAlarmEventsWithTheStoredThresholds()
+        {
+            String path = Path.GetTempFileName();
+            File.WriteAllLines(path, new[]
+            {
+                "# stored values",
+                "0x3003=4000000000", "0x3004=45", "0x3005=130", "0x3006=12.5", "0x3007=600", "0x300B=25",
+                "0x4001=1,0,1,1,0,1,160,SOS, help",
+                "0x4012=1,0,0,0,0,0,80,Power low",
+                "0x4013=1,0,1,0,0,0,90,Too fast",
+                "0x401F=0,0,1,0,0,0,0,",
+                "0x4020=0,0,1,0,0,0,0,",
+                "0x4021=0,0,1,0,0,0,0,",
+                "0x4024=1,0,0,0,0,0,70,Towed",
+                "0x4050=1,0,1,1,1,1,70,not an event",
+                "0x4090=1,0,0,0,1,0,60,Ignition on",
+            });
+            String[] alarm = null, tc68 = null;
+            EventHandler idle = (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().SingleOrDefault();
+                if (form == null || Rows(form, "pnlAlarm").Length + Rows(form, "pnlTC68").Length < 8)
+                    return;
+                Func<Control, String> show = c => c is TextBox ? c.Text + "/" + ((TextBox)c).MaxLength : c.Text;
+                alarm = Rows(form, "pnlAlarm").Select(r => String.Join("|", r.Controls.Cast<Control>().Select(show))).ToArray();
+                tc68 = Rows(form, "pnlTC68").Select(r => String.Join("|", r.Controls.Cast<Control>().Select(show))).ToArray();
+                form.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new[] { "T322", path } });
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                File.Delete(path);
+            }
+            Assert.Equal(EnumDeviceTypeForMM.T322, Program.g_devicetype);
+            Assert.Equal(new[]
+            {
+                "SOS button pressed / input 1 active|SMS|SOS, help/160|GPRS|Photo|Call",
+                "Low external power|SMS|Power low/80|12.5|V",
+                "Over speed|SMS|Too fast/90|GPRS|130|km/h",
+                "Heartbeat report|GPRS|600|minutes",
+                "Heading change report|GPRS|45|degrees",
+                "Distance interval report|GPRS|4000000000|meters",
+                "Tow alarm|SMS|Towed/70|25|seconds",
+            }, alarm);
+            Assert.Equal(new[] { "Ignition on|SMS|Ignition on/60|Buzzer" }, tc68);
         }
 
         [Theory]
