@@ -14,22 +14,22 @@ namespace GPSLog.Tests
 {
     public class FrmCommonTests
     {
-        internal static Control[] Rows(Form form, String panel)
+        private static Control[] Rows(Form form, String panel)
         {
             return form.Controls[panel].Controls.Cast<Control>().ToArray();
         }
 
-        internal static Control Row(Form form, String panel, EnumOffset id)
+        private static Control Row(Form form, String panel, EnumOffset id)
         {
             return Rows(form, panel).SingleOrDefault(r => (UInt16)r.Tag == (UInt16)id);
         }
 
-        internal static T[] Of<T>(Control row) where T : Control
+        private static T[] Of<T>(Control row) where T : Control
         {
             return row.Controls.OfType<T>().ToArray();
         }
 
-        private static FrmCommon Form(EnumDeviceTypeForMM model, params EnumOffset[] ids)
+        private static FrmCommon FormWithRows(EnumDeviceTypeForMM model, params EnumOffset[] ids)
         {
             Program.g_devicetype = model;
             FrmCommon form = new FrmCommon();
@@ -97,7 +97,7 @@ namespace GPSLog.Tests
         [InlineData(EnumDeviceTypeForMM.TC68EN, "Button B pressed / input 2 active", "Button C released / input 3 inactive", "Device installed", true)]
         public void NamesDependOnTheModel(EnumDeviceTypeForMM model, String input2, String input3Released, String powerOn, Boolean callForLocation)
         {
-            FrmCommon form = Form(model, EnumOffset.EEP2_SYSTEM_EVENT_IN2_H, EnumOffset.EEP2_SYSTEM_EVENT_IN3_L, EnumOffset.EEP2_SYSTEM_EVENT_POWER_ON_EXT, EnumOffset.EEP2_SYSTEM_EVENT_RING_REP_SMS);
+            FrmCommon form = FormWithRows(model, EnumOffset.EEP2_SYSTEM_EVENT_IN2_H, EnumOffset.EEP2_SYSTEM_EVENT_IN3_L, EnumOffset.EEP2_SYSTEM_EVENT_POWER_ON_EXT, EnumOffset.EEP2_SYSTEM_EVENT_RING_REP_SMS);
             Assert.Equal(new[] { input2, input3Released, powerOn }, Rows(form, "pnlAlarm").Take(3).Select(r => r.Controls[0].Text));
             Assert.Equal(callForLocation, Row(form, "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_RING_REP_SMS) != null);
         }
@@ -108,7 +108,7 @@ namespace GPSLog.Tests
         [InlineData(EnumDeviceTypeForMM.TC68CN, false)]
         public void LowExternalPowerIsEditableOnlyOnT311AndT322(EnumDeviceTypeForMM model, Boolean enabled)
         {
-            NumericUpDown num = Of<NumericUpDown>(Row(Form(model, EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER), "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER)).Single();
+            NumericUpDown num = Of<NumericUpDown>(Row(FormWithRows(model, EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER), "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER)).Single();
             Assert.Equal(enabled, num.Enabled);
             Assert.Equal(36, num.Maximum);
             Assert.Equal(1, num.DecimalPlaces);
@@ -119,7 +119,7 @@ namespace GPSLog.Tests
         [InlineData(EnumDeviceTypeForMM.TC68CN, "pnlTC68", 0)]
         public void FatigueDrivingHasAThresholdOnlyOnTC68SCNAndTC68SEN(EnumDeviceTypeForMM model, String panel, Int32 thresholds)
         {
-            Control row = Row(Form(model, EnumOffset.EEP2_SYSTEM_EVENT_TIED_DRIVING), panel, EnumOffset.EEP2_SYSTEM_EVENT_TIED_DRIVING);
+            Control row = Row(FormWithRows(model, EnumOffset.EEP2_SYSTEM_EVENT_TIED_DRIVING), panel, EnumOffset.EEP2_SYSTEM_EVENT_TIED_DRIVING);
             Assert.Equal(thresholds, Of<NumericUpDown>(row).Length);
             Assert.Equal(AlarmResource.FatigueDrivingAlarm, row.Controls[0].Text);
         }
@@ -127,7 +127,7 @@ namespace GPSLog.Tests
         [Fact]
         public void TC68RowsGoOnTheTC68PanelWithoutPhotoOrThreshold()
         {
-            FrmCommon form = Form(EnumDeviceTypeForMM.TC68EN, EnumOffset.EEP2_SYSTEM_EVENT_SPEED_UP);
+            FrmCommon form = FormWithRows(EnumDeviceTypeForMM.TC68EN, EnumOffset.EEP2_SYSTEM_EVENT_SPEED_UP);
             Assert.Empty(Rows(form, "pnlAlarm"));
             Control row = Row(form, "pnlTC68", EnumOffset.EEP2_SYSTEM_EVENT_SPEED_UP);
             Assert.Equal(new[] { AlarmResource.HardAccelerationAlarm, WinFormResource.SMS, "hdr", WinFormResource.GPRS, WinFormResource.Buzzer, WinFormResource.Call }, row.Controls.Cast<Control>().Select(c => c.Text));
@@ -137,7 +137,7 @@ namespace GPSLog.Tests
         [Fact]
         public void CallRowsHaveOnlyTheEnableAndCallBoxes()
         {
-            Control row = Row(Form(EnumDeviceTypeForMM.T311, EnumOffset.EEP2_SYSTEM_EVENT_IN1_CALL), "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_IN1_CALL);
+            Control row = Row(FormWithRows(EnumDeviceTypeForMM.T311, EnumOffset.EEP2_SYSTEM_EVENT_IN1_CALL), "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_IN1_CALL);
             Assert.Equal(new[] { AlarmResource.SOSCall, WinFormResource.SMS, WinFormResource.Call }, row.Controls.Cast<Control>().Select(c => c.Text));
             Assert.Empty(Of<TextBox>(row));
         }
@@ -159,7 +159,7 @@ namespace GPSLog.Tests
         [Fact]
         public void EventsWithoutARowAndUnknownIdsAddNothing()
         {
-            FrmCommon form = Form(EnumDeviceTypeForMM.T311, EnumOffset.EEP2_SYSTEM_EVENT_IMPACT, EnumOffset.EEP2_SYSTEM_EVENT_Custom2, EnumOffset.EEP2_SYSTEM_EVENT_RES60, (EnumOffset)0x4050);
+            FrmCommon form = FormWithRows(EnumDeviceTypeForMM.T311, EnumOffset.EEP2_SYSTEM_EVENT_IMPACT, EnumOffset.EEP2_SYSTEM_EVENT_Custom2, EnumOffset.EEP2_SYSTEM_EVENT_RES60, (EnumOffset)0x4050);
             Assert.Empty(Rows(form, "pnlAlarm"));
             Assert.Empty(Rows(form, "pnlTC68"));
         }
