@@ -873,21 +873,20 @@ namespace GPSLog
         {
             FlowLayoutPanel row = new FlowLayoutPanel { Tag = eep2id, AutoSize = true, WrapContents = false };
             row.Controls.Add(new Label { Text = label, Width = 260 });
-            chk = addOption(row, bolsms, new CheckBox { Text = WinFormResource.SMS, AutoSize = true, Enabled = !bolSMSCheckDisable });
-            txt = addOption(row, bolsmstext, new TextBox { Width = 200 });
-            chkGPRS = addOption(row, bolgprs, new CheckBox { Text = WinFormResource.GPRS, AutoSize = true });
-            chkPhoto = addOption(row, bolphoto, new CheckBox { Text = WinFormResource.Photo, AutoSize = true });
-            chkBuzzer = addOption(row, bolbuzzer, new CheckBox { Text = WinFormResource.Buzzer, AutoSize = true });
-            num = addOption(row, bolnum, new NumericUpDown { Maximum = max, Width = 100 });
-            addOption(row, bolnum, new Label { Text = unit, AutoSize = true });
-            chkCall = addOption(row, bolcall, new CheckBox { Text = WinFormResource.Call, AutoSize = true });
+            chk = bolsms ? addOption(row, new CheckBox { Text = WinFormResource.SMS, AutoSize = true, Enabled = !bolSMSCheckDisable }) : null;
+            txt = bolsmstext ? addOption(row, new TextBox { Width = 200 }) : null;
+            chkGPRS = bolgprs ? addOption(row, new CheckBox { Text = WinFormResource.GPRS, AutoSize = true }) : null;
+            chkPhoto = bolphoto ? addOption(row, new CheckBox { Text = WinFormResource.Photo, AutoSize = true }) : null;
+            chkBuzzer = bolbuzzer ? addOption(row, new CheckBox { Text = WinFormResource.Buzzer, AutoSize = true }) : null;
+            num = bolnum ? addOption(row, new NumericUpDown { Maximum = max, Width = 100 }) : null;
+            if (bolnum)
+                addOption(row, new Label { Text = unit, AutoSize = true });
+            chkCall = bolcall ? addOption(row, new CheckBox { Text = WinFormResource.Call, AutoSize = true }) : null;
             panel.Controls.Add(row);
         }
 
-        private static T addOption<T>(Control row, Boolean bol, T control) where T : Control
+        private static T addOption<T>(Control row, T control) where T : Control
         {
-            if (!bol)
-                return null;
             row.Controls.Add(control);
             return control;
         }
