@@ -103,12 +103,15 @@ namespace GPSLog.Tests
         }
 
         [Theory]
-        [InlineData(EnumDeviceTypeForMM.T311, true)]
-        [InlineData(EnumDeviceTypeForMM.T322, true)]
-        [InlineData(EnumDeviceTypeForMM.TC68CN, false)]
-        public void LowExternalPowerIsEditableOnlyOnT311AndT322(EnumDeviceTypeForMM model, Boolean enabled)
+        [InlineData(EnumDeviceTypeForMM.T311, true, true)]
+        [InlineData(EnumDeviceTypeForMM.T322, true, true)]
+        [InlineData(EnumDeviceTypeForMM.TC68CN, false, false)]
+        public void LowExternalPowerIsEditableOnlyOnT311AndT322(EnumDeviceTypeForMM model, Boolean bolsms, Boolean enabled)
         {
-            NumericUpDown num = Of<NumericUpDown>(Row(FormWithRows(model, EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER), "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER)).Single();
+            Program.g_devicetype = model;
+            FrmCommon form = new FrmCommon();
+            form.dymanicAddEvent((UInt16)EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER, bolsms, "hdr", false, true, true, true, true, 70);
+            NumericUpDown num = Of<NumericUpDown>(Row(form, "pnlAlarm", EnumOffset.EEP2_SYSTEM_EVENT_LOW_EXT_POWER)).Single();
             Assert.Equal(enabled, num.Enabled);
             Assert.Equal(36, num.Maximum);
             Assert.Equal(1, num.DecimalPlaces);

@@ -212,36 +212,34 @@ namespace GPSLog
                             // true argument always requests the numeric control for this event,
                             // whatever the model.
                             addEventToPanel(eep2id, AlarmResource.LowExternalPower, bolsms, ref _chkLowExtPower, bolSMSCheckDisable, bolsms, ref _txtLowExtPower, bolgprs, ref _chkGPRSLowExtPower, bolbuzzer, ref _chkBuzzerLowExtPower, bolbuzzer, ref _chkBuzzerLowExtPower, true, ref _numLowExtPower, bolcall, ref _chkLowExtPowerCall, 36, "V");
+                            // The voltage threshold is editable only on T311 and T322. Other
+                            // models still show it, but disabled.
+                            if (Program.g_devicetype == EnumDeviceTypeForMM.T311 || Program.g_devicetype == EnumDeviceTypeForMM.T322)
+                            {
+                                _numLowExtPower.Enabled = true;
+                            }
+                            else
+                            {
+                                _numLowExtPower.Enabled = false;
+                            }
                             if (_txtLowExtPower != null)
                             {
-                                // The voltage threshold is editable only on T311 and T322. Other
-                                // models still show it, but disabled.
-                                if (Program.g_devicetype == EnumDeviceTypeForMM.T311 || Program.g_devicetype == EnumDeviceTypeForMM.T322)
-                                {
-                                    _numLowExtPower.Enabled = true;
-                                }
-                                else
-                                {
-                                    _numLowExtPower.Enabled = false;
-                                }
                                 // MaxLength is set inside the null check because it applies to the
                                 // SMS text box only.
                                 _txtLowExtPower.MaxLength = maxLength;
                             }
+                            // The range and precision are set before Value, whether or not SMS is
+                            // offered. NumericUpDown throws ArgumentOutOfRangeException when Value
+                            // is outside Minimum to Maximum, and DecimalPlaces 1 shows a value such
+                            // as 12.5 instead of rounding it to 13.
+                            _numLowExtPower.Minimum = 0;
+                            _numLowExtPower.DecimalPlaces = 1;
+                            // The stored voltage must lie between 0 and 36, or this assignment
+                            // throws. The float is converted to Decimal, so a value such as
+                            // 12.5 arrives as 12.5.
+                            _numLowExtPower.Value = (Decimal)m_fltLowExtPower;
                             if (bolsms)
-                            {
-                                // The range and precision are set before Value. NumericUpDown
-                                // throws ArgumentOutOfRangeException when Value is outside Minimum
-                                // to Maximum, and DecimalPlaces 1 shows a value such as 12.5
-                                // instead of rounding it to 13.
-                                _numLowExtPower.Minimum = 0;
-                                _numLowExtPower.DecimalPlaces = 1;
-                                // The stored voltage must lie between 0 and 36, or this assignment
-                                // throws. The float is converted to Decimal, so a value such as
-                                // 12.5 arrives as 12.5.
-                                _numLowExtPower.Value = (Decimal)m_fltLowExtPower;
                                 _txtLowExtPower.Text = smsheader;
-                            }
                             break;
                         //event of speeding
                         case EnumOffset.EEP2_SYSTEM_EVENT_OVER_SPEED:
