@@ -170,7 +170,7 @@ namespace GPSLog
         private CheckBox _chkRejectIncomingCall, _chkRejectIncomingCallCall;
         private CheckBox _chkCallForLocation, _chkCallForLocationCall;
         private CheckBox _chkAutoAnswerCall, _chkAutoAnswerCallCall;
-        private CheckBox _chkAutoListen_In, _chkAutoLinsten_InCall;
+        private CheckBox _chkAutoListen_In, _chkAutoListen_InCall;
         private CheckBox _chkOpenGprs, _chkOpenGprsCall;
         private CheckBox _chkHardAcc, _chkGPRSHardAcc, _chkBuzzerHardAcc, _chkHardAccCall;
         private TextBox _txtHardAcc;

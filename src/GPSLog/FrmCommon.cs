@@ -642,7 +642,7 @@ namespace GPSLog
                             addEventToPanel(eep2id, AlarmResource.AutoAnswerIncoming, bolsms, ref _chkAutoAnswerCall, bolSMSCheckDisable, bolcall, ref _chkAutoAnswerCallCall);
                             break;
                         case EnumOffset.EEP2_SYSTEM_EVENT_MONITOR_RING:
-                            addEventToPanel(eep2id, AlarmResource.Listen_In, bolsms, ref _chkAutoListen_In, bolSMSCheckDisable, bolcall, ref _chkAutoLinsten_InCall);
+                            addEventToPanel(eep2id, AlarmResource.Listen_In, bolsms, ref _chkAutoListen_In, bolSMSCheckDisable, bolcall, ref _chkAutoListen_InCall);
                             break;
                         case EnumOffset.EEP2_SYSTEM_EVENT_CALL_TOUCH_ON_GPRS:
                             addEventToPanel(eep2id, AlarmResource.OpenGPRS, bolsms, ref _chkOpenGprs, bolSMSCheckDisable, bolcall, ref _chkOpenGprsCall);
